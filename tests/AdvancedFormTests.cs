@@ -19,7 +19,6 @@ namespace blocksnatchr.Tests
         public void Dispose()
         {
             form.Dispose();
-            Settings.Default.Reset();
         }
 
         private T Find<T>(string name) where T : Control
