@@ -29,25 +29,25 @@ namespace blocksnatchr
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(AdvancedForm));
-            this.label1 = new System.Windows.Forms.Label();
+            this.lblFirstDelayTitle = new System.Windows.Forms.Label();
             this.delayAfterOne = new System.Windows.Forms.TrackBar();
             this.lblFirstDelay = new System.Windows.Forms.Label();
             this.lblSecondDelay = new System.Windows.Forms.Label();
             this.delayAfterTwo = new System.Windows.Forms.TrackBar();
-            this.label3 = new System.Windows.Forms.Label();
-            this.button1 = new System.Windows.Forms.Button();
+            this.lblSecondDelayTitle = new System.Windows.Forms.Label();
+            this.btnOk = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.delayAfterOne)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.delayAfterTwo)).BeginInit();
             this.SuspendLayout();
             // 
-            // label1
+            // lblFirstDelayTitle
             // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(12, 23);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(113, 15);
-            this.label1.TabIndex = 0;
-            this.label1.Text = "Delay after first click";
+            this.lblFirstDelayTitle.AutoSize = true;
+            this.lblFirstDelayTitle.Location = new System.Drawing.Point(12, 23);
+            this.lblFirstDelayTitle.Name = "lblFirstDelayTitle";
+            this.lblFirstDelayTitle.Size = new System.Drawing.Size(113, 15);
+            this.lblFirstDelayTitle.TabIndex = 0;
+            this.lblFirstDelayTitle.Text = "Delay after first click";
             // 
             // delayAfterOne
             // 
@@ -93,25 +93,25 @@ namespace blocksnatchr
             this.delayAfterTwo.Value = 50;
             this.delayAfterTwo.Scroll += new System.EventHandler(this.delayAfterTwo_Scroll);
             // 
-            // label3
+            // lblSecondDelayTitle
             // 
-            this.label3.AutoSize = true;
-            this.label3.Location = new System.Drawing.Point(12, 130);
-            this.label3.Name = "label3";
-            this.label3.Size = new System.Drawing.Size(131, 15);
-            this.label3.TabIndex = 3;
-            this.label3.Text = "Delay after second click";
-            this.label3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lblSecondDelayTitle.AutoSize = true;
+            this.lblSecondDelayTitle.Location = new System.Drawing.Point(12, 130);
+            this.lblSecondDelayTitle.Name = "lblSecondDelayTitle";
+            this.lblSecondDelayTitle.Size = new System.Drawing.Size(131, 15);
+            this.lblSecondDelayTitle.TabIndex = 3;
+            this.lblSecondDelayTitle.Text = "Delay after second click";
+            this.lblSecondDelayTitle.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // button1
+            // btnOk
             // 
-            this.button1.Location = new System.Drawing.Point(496, 404);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(75, 23);
-            this.button1.TabIndex = 6;
-            this.button1.Text = "OK";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.btnOk.Location = new System.Drawing.Point(496, 404);
+            this.btnOk.Name = "btnOk";
+            this.btnOk.Size = new System.Drawing.Size(75, 23);
+            this.btnOk.TabIndex = 6;
+            this.btnOk.Text = "OK";
+            this.btnOk.UseVisualStyleBackColor = true;
+            this.btnOk.Click += new System.EventHandler(this.btnOk_Click);
             // 
             // AdvancedForm
             // 
@@ -119,13 +119,13 @@ namespace blocksnatchr
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(602, 450);
             this.ControlBox = false;
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.btnOk);
             this.Controls.Add(this.lblSecondDelay);
             this.Controls.Add(this.delayAfterTwo);
-            this.Controls.Add(this.label3);
+            this.Controls.Add(this.lblSecondDelayTitle);
             this.Controls.Add(this.lblFirstDelay);
             this.Controls.Add(this.delayAfterOne);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.lblFirstDelayTitle);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.MaximizeBox = false;
             this.MinimizeBox = false;
@@ -141,12 +141,12 @@ namespace blocksnatchr
 
         #endregion
 
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label lblFirstDelayTitle;
         private System.Windows.Forms.TrackBar delayAfterOne;
         private System.Windows.Forms.Label lblFirstDelay;
         private System.Windows.Forms.Label lblSecondDelay;
         private System.Windows.Forms.TrackBar delayAfterTwo;
-        private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Label lblSecondDelayTitle;
+        private System.Windows.Forms.Button btnOk;
     }
 }

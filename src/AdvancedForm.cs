@@ -58,7 +58,7 @@ namespace blocksnatchr
             }
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnOk_Click(object sender, EventArgs e)
         {
             Close();
         }

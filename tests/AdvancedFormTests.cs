@@ -104,7 +104,7 @@ namespace blocksnatchr.Tests
         {
             Show();
 
-            Find<Button>("button1").PerformClick();
+            Find<Button>("btnOk").PerformClick();
 
             Assert.True(form.IsDisposed);
         }
